@@ -1,3 +1,5 @@
+using QuadeNex.WebExtensions.CustomerServiceReference;
+
 namespace QuadeNex.WebExtensions.ServiceReferences {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReferences.ICustomerService", Namespace="http://www.QuadeNex.com")]
