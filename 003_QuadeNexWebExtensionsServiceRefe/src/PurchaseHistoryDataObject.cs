@@ -1,8 +1,7 @@
+using System.Runtime.Serialization;
 namespace QuadeNex.WebExtensions.ServiceReferences {
-    
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.QuadeNex.com")]
+    [DataContract(Namespace="http://www.QuadeNex.com")]
     public class PurchaseHistoryDataObject {
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid SalesOrderID { get; set; }
+        [DataMember] public System.Guid SalesOrderID { get; set; }
     }
 }
