@@ -40,7 +40,8 @@ namespace QuadeNex.WebExtensions.Stubs {
 
         public PurchaseHistoryDataObject[] GetPurchaseHistory(string userName) {
             var customer = GetCustomerByUserName(userName);
-            return SalesOrders.FindAll(o => o.CustomerID == customer?.ID).ConvertAll(o => new PurchaseHistoryDataObject { SalesOrderID = o.ID }).ToArray();
+            if (customer == null) return new PurchaseHistoryDataObject[0];
+            return Array.ConvertAll(GetSalesOrders(customer.ID), o => new PurchaseHistoryDataObject { SalesOrderID = o.ID });
         }
     }
 
